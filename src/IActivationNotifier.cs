@@ -1,0 +1,9 @@
+using Svelto.ECS;
+
+/// <summary>
+/// Dispatcher fired when activation is set.
+/// </summary>
+internal interface IActivationNotifier
+{
+	DispatchOnSet<bool> GetActivationChanged();
+}

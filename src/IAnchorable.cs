@@ -1,0 +1,9 @@
+using EnginesGUI;
+
+/// <summary>
+/// Applies an AnchorConfiguration from EnginesGUI to the implementer.
+/// </summary>
+internal interface IAnchorable
+{
+  void ApplyAnchors(AnchorConfiguration config);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only audio level.
+/// </summary>
+internal interface IAudioLevelHolder
+{
+	int audioLevel { get; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Single check that returns a bool.
+/// </summary>
+internal interface IBooleanCheck
+{
+    bool IsAvailable();
+}

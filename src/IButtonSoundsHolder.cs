@@ -1,0 +1,8 @@
+/// <summary>
+/// Hover and click sounds are returned separately.
+/// </summary>
+internal interface IButtonSoundsHolder
+{
+    UIButtonSounds GetHoverSounds();
+    UIButtonSounds GetClickSounds();
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// An index within a sequence and that sequence's length.
+/// </summary>
+internal interface ICountSource
+{
+	int GetIndex();
+
+	int GetLength();
+}

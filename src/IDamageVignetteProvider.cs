@@ -1,0 +1,9 @@
+using Simulation.Hardware;
+
+/// <summary>
+/// Single accessor returning the DamageVignetteIndicator from Simulation.Hardware.
+/// </summary>
+internal interface IDamageVignetteProvider
+{
+  DamageVignetteIndicator GetDamageVignette();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Supplies data as an auf value.
+/// </summary>
+internal interface IDataProvider
+{
+	auf GetData();
+}

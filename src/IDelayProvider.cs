@@ -1,0 +1,9 @@
+/// <summary>
+/// Delay value in float form.
+/// </summary>
+internal interface IDelayProvider
+{
+	float GetDelay();
+
+	void SetDelay(float delay);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Supplies a descriptor as an fkq value.
+/// </summary>
+internal interface IDescriptorProvider
+{
+	fkq GetDescriptor();
+}

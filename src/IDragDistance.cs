@@ -1,0 +1,7 @@
+/// <summary>
+/// Single read-write drag distance factor.
+/// </summary>
+internal interface IDragDistance
+{
+    float distanceFactor { get; set; }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// A duration in float form.
+/// </summary>
+internal interface IDurationSettings
+{
+	float GetDuration();
+
+	void SetDuration(float duration);
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Returns a single root object.
+/// </summary>
+internal interface IGameObjectHolder2
+{
+    GameObject GetRootObject();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only index; callers cannot change it through this contract.
+/// </summary>
+internal interface IIndexed
+{
+  int GetIndex();
+}

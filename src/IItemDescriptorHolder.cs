@@ -1,0 +1,7 @@
+/// <summary>
+/// Exposes the item descriptor.
+/// </summary>
+internal interface IItemDescriptorHolder
+{
+	ItemDescriptor itemDescriptor { get; }
+}

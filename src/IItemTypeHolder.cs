@@ -1,0 +1,7 @@
+/// <summary>
+/// Item type as a bxf value.
+/// </summary>
+internal interface IItemTypeHolder
+{
+	bxf type { get; }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// GameObject and its NGUI label.
+/// </summary>
+internal interface ILabelHolder
+{
+	GameObject gameObject { get; }
+
+	UILabel label { get; }
+}

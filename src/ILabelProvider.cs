@@ -1,0 +1,7 @@
+/// <summary>
+/// Supplies a label string.
+/// </summary>
+internal interface ILabelProvider
+{
+	string GetLabel();
+}

@@ -1,0 +1,7 @@
+internal interface IPayloadProvider
+{
+  /// <summary>
+  /// Same signature as IPayloadSource; both return cbk from GetPayload.
+  /// </summary>
+  cbk GetPayload();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Multiplier applied to a radius.
+/// </summary>
+internal interface IRadiusProvider
+{
+	float GetRadiusMultiplier();
+}

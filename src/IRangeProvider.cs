@@ -1,0 +1,9 @@
+/// <summary>
+/// Minimum and maximum range.
+/// </summary>
+internal interface IRangeProvider
+{
+	float GetMinRange();
+
+	float GetMaxRange();
+}

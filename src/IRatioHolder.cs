@@ -1,0 +1,7 @@
+/// <summary>
+/// Returns a single ratio.
+/// </summary>
+internal interface IRatioHolder
+{
+    float GetRatio();
+}

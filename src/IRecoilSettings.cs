@@ -1,0 +1,7 @@
+/// <summary>
+/// Recoil force, read only.
+/// </summary>
+internal interface IRecoilSettings
+{
+    float recoilForce { get; }
+}

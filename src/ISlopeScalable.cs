@@ -1,0 +1,7 @@
+/// <summary>
+/// Current scalar applied for slope, read and written each update.
+/// </summary>
+internal interface ISlopeScalable
+{
+	float currentSlopeScalar { get; set; }
+}

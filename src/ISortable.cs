@@ -1,0 +1,7 @@
+/// <summary>
+/// Sort index is a settable int.
+/// </summary>
+internal interface ISortable
+{
+  int sortIndex { get; set; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Single settable speed value.
+/// </summary>
+internal interface ISpeedSettings
+{
+  float speed { get; set; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Supplies state as an esh value.
+/// </summary>
+internal interface IStateProvider
+{
+	esh GetState();
+}

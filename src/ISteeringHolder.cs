@@ -1,0 +1,7 @@
+/// <summary>
+/// Current steering angle.
+/// </summary>
+internal interface ISteeringHolder
+{
+	float steeringAngle { get; set; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Combines IEntityView with the legacy IComponent and adds Tick.
+/// </summary>
+internal interface ITickableComponent : IEntityView, Svelto.ES.Legacy.IComponent
+{
+  void Tick();
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// A component that can be switched on or off.
+/// </summary>
+internal interface IToggleable
+{
+	bool IsEnabled();
+
+	void SetEnabled(bool enabled);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Single read-write track turn speed value.
+/// </summary>
+internal interface ITrackTurnSettings
+{
+  float trackTurnSpeed { get; set; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Holder with a read-write TextToSpeech property.
+/// </summary>
+internal interface ITtsHolder
+{
+    gks TextToSpeech { get; set; }
+}

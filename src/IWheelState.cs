@@ -1,0 +1,7 @@
+/// <summary>
+/// Single settable wheel speed.
+/// </summary>
+internal interface IWheelState
+{
+  float wheelSpeed { get; set; }
+}

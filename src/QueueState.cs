@@ -1,0 +1,10 @@
+/// <summary>
+/// Matchmaking queue state; Unknown is the zero value until set.
+/// </summary>
+internal enum QueueState
+{
+	Unknown,
+	Ready,
+	Queuing,
+	InBattle
+}

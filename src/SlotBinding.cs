@@ -1,0 +1,17 @@
+using Core;
+using Gui;
+using Gui.ExosuitScanner;
+using JetBrains.Annotations;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Generation lets holders detect whether their slot reference is still current.
+/// </summary>
+internal sealed class SlotBinding {
+    public UniqueSlotIdentifier Slot;
+    public uint Generation;
+
+    public SlotBinding() {
+    }
+}
