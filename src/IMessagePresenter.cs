@@ -1,4 +1,3 @@
-using Robocraft.GUI;
 
 /// <summary>
 /// Presents a message from a model, shown, hidden and driven by generic component messages.

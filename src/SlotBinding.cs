@@ -1,9 +1,5 @@
-using Core;
-using Gui;
-using Gui.ExosuitScanner;
 using JetBrains.Annotations;
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Generation lets holders detect whether their slot reference is still current.
