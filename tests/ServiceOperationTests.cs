@@ -19,11 +19,18 @@ public class ServiceOperationTests
         }
     }
 
-    private static OperationResponse Response(object name)
+    private static RobotNameOperation Respond(object name, IServiceAnswer<string> answer)
     {
+        RobotNameOperation operation = new RobotNameOperation();
+        if (answer != null)
+        {
+            operation.SetAnswer(answer);
+        }
+        operation.GetOperationRequest();
         OperationResponse response = new OperationResponse();
         response.Parameters[NameParameter] = name;
-        return response;
+        operation.OnOperationResponse(response);
+        return operation;
     }
 
     [Fact]
@@ -39,11 +46,8 @@ public class ServiceOperationTests
     public void ParsedResponseReachesSucceedOnceAndEndsTheOperation()
     {
         List<string> answered = new List<string>();
-        RobotNameOperation operation = new RobotNameOperation();
-        operation.SetAnswer(new ServiceAnswer<string>(answered.Add));
-        operation.GetOperationRequest();
 
-        operation.OnOperationResponse(Response("Rhino"));
+        RobotNameOperation operation = Respond("Rhino", new ServiceAnswer<string>(answered.Add));
 
         Assert.Equal(new[] { "Rhino" }, answered);
         Assert.False(operation.IsBusy());
@@ -53,11 +57,8 @@ public class ServiceOperationTests
     public void ResponseThatFailsToParseNeverReachesSucceedAndEndsTheOperation()
     {
         List<string> answered = new List<string>();
-        RobotNameOperation operation = new RobotNameOperation();
-        operation.SetAnswer(new ServiceAnswer<string>(answered.Add));
-        operation.GetOperationRequest();
 
-        operation.OnOperationResponse(Response(3));
+        RobotNameOperation operation = Respond(3, new ServiceAnswer<string>(answered.Add));
 
         Assert.Empty(answered);
         Assert.False(operation.IsBusy());
@@ -66,10 +67,7 @@ public class ServiceOperationTests
     [Fact]
     public void ResponseWithNoAnswerSetThrowsNothing()
     {
-        RobotNameOperation operation = new RobotNameOperation();
-        operation.GetOperationRequest();
-
-        operation.OnOperationResponse(Response("Rhino"));
+        RobotNameOperation operation = Respond("Rhino", null);
 
         Assert.False(operation.IsBusy());
     }
