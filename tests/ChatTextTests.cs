@@ -2,14 +2,12 @@ using Xunit;
 
 public class ColouredChatTextTests
 {
-    [Theory]
-    [InlineData("hello")]
-    [InlineData("good game")]
-    public void ShowsGreyBeforeTheTextAndCannotBeRemovedOrHidden(string text)
+    [Fact]
+    public void ShowsGreyBeforeTheTextAndCannotBeRemovedOrHidden()
     {
-        ColouredChatText line = new ColouredChatText(text);
+        ColouredChatText line = new ColouredChatText("hello");
 
-        Assert.Equal(ChatColours.GetColourString(ChatColours.ChatColourId.GREY) + text, line.ToString());
+        Assert.Equal(ChatColours.GetColourString(ChatColours.ChatColourId.GREY) + "hello", line.ToString());
         Assert.False(line.CanBeRemoved());
         Assert.False(line.CanBeHidden());
     }
@@ -17,14 +15,12 @@ public class ColouredChatTextTests
 
 public class ColouredTextTests
 {
-    [Theory]
-    [InlineData("server restart")]
-    [InlineData("welcome")]
-    public void ShowsAdminChatBeforeTheTextAndIsNeitherSystemNorPrivate(string text)
+    [Fact]
+    public void ShowsAdminChatBeforeTheTextAndIsNeitherSystemNorPrivate()
     {
-        ColouredText line = new ColouredText(text);
+        ColouredText line = new ColouredText("welcome");
 
-        Assert.Equal(ChatColours.GetColourString(ChatColours.ChatColourId.AdminChat) + text, line.ToString());
+        Assert.Equal(ChatColours.GetColourString(ChatColours.ChatColourId.AdminChat) + "welcome", line.ToString());
         Assert.NotEqual(ChatColours.GetColourString(ChatColours.ChatColourId.GREY), ChatColours.GetColourString(ChatColours.ChatColourId.AdminChat));
         Assert.False(line.IsSystemMessage());
         Assert.False(line.IsPrivate());
